@@ -496,6 +496,12 @@ userChoose = "";
 backTrack = "";
 track = "";
 }
+public static void Main()
+{
+InitializeEnvironment();
+ResetState();
+RunGame();
+}
 }
 public class MainClassAttribute : Attribute
 {
