@@ -368,9 +368,9 @@ else
 if (SceneId == 5)
 {
 if (userChoose == "1")
-SceneId = 6;
-if (userChoose == "2")
 SceneId = 7;
+if (userChoose == "2")
+SceneId = 6;
 if (userChoose == "3")
 SceneId = 8;
 }
@@ -413,9 +413,9 @@ else
 if (SceneId == 9)
 {
 if (userChoose == "1")
-SceneId = 6;
-if (userChoose == "2")
 SceneId = 7;
+if (userChoose == "2")
+SceneId = 6;
 if (userChoose == "3")
 SceneId = 8;
 }
