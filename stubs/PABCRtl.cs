@@ -6,9 +6,6 @@ using System.Globalization;
 using System.Text;
 using System.Threading;
 
-namespace PABCRtl
-{
-}
 namespace PABCSystem
 {
 public static class PABCSystem
