@@ -177,7 +177,7 @@ PABCSystem.PABCSystem.Writeln();
 PABCSystem.PABCSystem.Writeln();
 // Leads to departure only when both ekipir and medik are nonzero; any other combination shows the
 // technician's refusal. gotoloc repeats this test, so both must be changed together.
-if (((ekipir == 0 || medik == 0) || (ekipir != 0 && medik == 0)))
+if ((ekipir == 0 || medik == 0) || (ekipir != 0 && medik == 0))
 {
 PABCSystem.PABCSystem.Writeln((object)("Техник внимательно посмотрел на меня."));
 PABCSystem.PABCSystem.Writeln((object)("- Сначала выполните всё, что нужно, а потом приходите. Да побыстрее, времени остаётся всё меньше!"));
@@ -279,13 +279,13 @@ PABCSystem.PABCSystem.Writeln((object)("Нажмите 1 для перехода
 }
 // Remembers the last scene outside settings, main menu and pause, so "return to game" in pause
 // goes back to it. Scene 12 is recorded too, but 9 is ignored there.
-if ((((SceneId != 0 && SceneId != 1) && SceneId != 2)))
+if (SceneId != 0 && SceneId != 1 && SceneId != 2)
 backloc = SceneId;
 }
 public static void musicTwo()
 {
 // Does nothing unless music is currently on, so it never stops an already stopped player.
-if ((playing == 1 && backplaying == 0))
+if (playing == 1 && backplaying == 0)
 {
 sound.Stop();
 backplaying = 1;
@@ -298,9 +298,9 @@ playing = 0;
 /// </summary>
 public static void music()
 {
-if ((SceneId == 0 || SceneId == 2))
+if (SceneId == 0 || SceneId == 2)
 {
-if ((playing == 0 && backplaying == 1))
+if (playing == 0 && backplaying == 1)
 {
 sound.SoundLocation = track;
 sound.PlayLooping();
@@ -319,7 +319,7 @@ userChoose = CRT.CRT.ReadKey().ToString();
 // A 9 switches to pause before the dispatch below, so in the same call the pause branch sees
 // userChoose "9", matches none of its options and the player stays in pause. Settings, main menu,
 // pause and the demo end ignore 9.
-if ((((userChoose == "9" && SceneId != 1) && SceneId != 0) && SceneId != 2) && SceneId != 12)
+if (userChoose == "9" && SceneId != 1 && SceneId != 0 && SceneId != 2 && SceneId != 12)
 SceneId = 2;
 // One else-if chain, so only the branch of the scene current on entry runs; a scene set inside a
 // branch waits for the next key.
@@ -396,7 +396,7 @@ else
 if (SceneId == 8)
 {
 // Must stay the same test as in location(), otherwise the shown option and its effect disagree.
-if (((ekipir == 0 || medik == 0) || (ekipir != 0 && medik == 0)))
+if ((ekipir == 0 || medik == 0) || (ekipir != 0 && medik == 0))
 {
 if (userChoose == "1")
 SceneId = 9;
@@ -440,7 +440,7 @@ public static void trackMover()
 {
 // Restarts playback only when the track changed on this pass and music is on, so moving between
 // scenes that share a track keeps it playing without a restart.
-if (((backTrack != track && playing == 1) && backplaying == 0))
+if (backTrack != track && playing == 1 && backplaying == 0)
 {
 sound.Stop();
 sound.SoundLocation = track;
@@ -459,7 +459,7 @@ SceneId = 1;
 CRT.CRT.TextColor(15);
 CRT.CRT.TextBackground(0);
 // The loop never exits; the program ends only when the process is closed.
-while (true == (1 == 1))
+while (true)
 {
 // Must be taken before location(), which may assign a new track; trackMover compares the two to
 // detect a scene whose music differs from the previous one.
