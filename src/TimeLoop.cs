@@ -11,11 +11,11 @@ public class TimeLoop
 public static int SceneId;
 public static int backloc;
 /// <summary>
-/// playing and backplaying are only ever set by RunGame, music and musicTwo as the pairs 1/0 (music
+/// playing and muted are only ever set by RunGame, music and stopMusic as the pairs 1/0 (music
 /// on) or 0/1 (music off); both are 0 until RunGame runs.
 /// </summary>
 public static int playing;
-public static int backplaying;
+public static int muted;
 /// <summary>
 /// medik and ekipir are 0 or 1: set to 1 when leaving the medical or equipment level, reset to 0 in
 /// the main menu.
@@ -282,13 +282,13 @@ PABCSystem.PABCSystem.Writeln((object)("Нажмите 1 для перехода
 if (SceneId != 0 && SceneId != 1 && SceneId != 2)
 backloc = SceneId;
 }
-public static void musicTwo()
+public static void stopMusic()
 {
 // Does nothing unless music is currently on, so it never stops an already stopped player.
-if (playing == 1 && backplaying == 0)
+if (playing == 1 && muted == 0)
 {
 sound.Stop();
-backplaying = 1;
+muted = 1;
 playing = 0;
 }
 }
@@ -300,15 +300,15 @@ public static void music()
 {
 if (SceneId == 0 || SceneId == 2)
 {
-if (playing == 0 && backplaying == 1)
+if (playing == 0 && muted == 1)
 {
 sound.SoundLocation = track;
 sound.PlayLooping();
-backplaying = 0;
+muted = 0;
 playing = 1;
 }
 else
-musicTwo();
+stopMusic();
 }
 }
 public static void gotoloc()
@@ -440,7 +440,7 @@ public static void trackMover()
 {
 // Restarts playback only when the track changed on this pass and music is on, so moving between
 // scenes that share a track keeps it playing without a restart.
-if (backTrack != track && playing == 1 && backplaying == 0)
+if (backTrack != track && playing == 1 && muted == 0)
 {
 sound.Stop();
 sound.SoundLocation = track;
@@ -454,7 +454,7 @@ sound = new System.Media.SoundPlayer();
 sound.SoundLocation = "main.wav";
 sound.PlayLooping();
 playing = 1;
-backplaying = 0;
+muted = 0;
 SceneId = 1;
 CRT.CRT.TextColor(15);
 CRT.CRT.TextBackground(0);

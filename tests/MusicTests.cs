@@ -13,7 +13,7 @@ public MusicTests()
 Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
 TimeLoop.sound = new SoundPlayer();
 TimeLoop.playing = 1;
-TimeLoop.backplaying = 0;
+TimeLoop.muted = 0;
 TimeLoop.track = "main.wav";
 }
 public void Dispose()
@@ -26,15 +26,15 @@ public void MusicTogglesOnlyInSettingsAndPause()
 TimeLoop.SceneId = 0;
 TimeLoop.music();
 Assert.Equal(0, TimeLoop.playing);
-Assert.Equal(1, TimeLoop.backplaying);
+Assert.Equal(1, TimeLoop.muted);
 TimeLoop.music();
 Assert.Equal(1, TimeLoop.playing);
-Assert.Equal(0, TimeLoop.backplaying);
+Assert.Equal(0, TimeLoop.muted);
 Assert.Equal("main.wav", TimeLoop.sound.SoundLocation);
 TimeLoop.SceneId = 5;
 TimeLoop.music();
 Assert.Equal(1, TimeLoop.playing);
-Assert.Equal(0, TimeLoop.backplaying);
+Assert.Equal(0, TimeLoop.muted);
 }
 [Fact]
 public void SceneTrackLoadedOnlyWhenMusicOn()
@@ -46,7 +46,7 @@ Assert.Equal("timetravel.wav", TimeLoop.track);
 TimeLoop.trackMover();
 Assert.Equal("timetravel.wav", TimeLoop.sound.SoundLocation);
 TimeLoop.playing = 0;
-TimeLoop.backplaying = 1;
+TimeLoop.muted = 1;
 TimeLoop.sound.SoundLocation = "main.wav";
 TimeLoop.trackMover();
 Assert.Equal("main.wav", TimeLoop.sound.SoundLocation);
